@@ -147,7 +147,10 @@ namespace Zentevik.EvvaVex.Private.InformationModels.Tests
             Assert.Equal(ApimConstants.Protocol, FrameworkTags.Protocol);
             Assert.Equal("#Role." + ViewingAreaPorts.Default, DataHandlingPorts.DefaultPort);
             Assert.Equal("#Role." + ViewingAreaPorts.Accessory, DataHandlingPorts.AccessoryPort);
-            Assert.Equal("pictorialViewer", DataHandlingPins.PictorialViewerPin);
+            foreach (FieldInfo pin in Constants(typeof(DataHandlingPins)))
+            {
+                Assert.True(char.IsLower(((string)pin.GetRawConstantValue())[0]), pin.Name);
+            }
         }
 
         [Fact]
