@@ -16,15 +16,16 @@ namespace Zentevik.EvvaVex.Private.InformationModels.Example
         {
             Console.WriteLine("Assembly: " + InfoModelResourceLocator.assembly.GetName().Name);
 
+            Converter<uint, string> hex = tag => "0x" + tag.ToString("X8");
             uint[] path = { DataHandlingDataModel.WorklistViewerSequence, WorklistViewerDataModel.ViewedWorklist, WorklistObject.QuerySequence, QueryObject.SqlExpression };
-            Console.WriteLine("Query path: " + string.Join(" > ", Array.ConvertAll(path, tag => "0x" + tag.ToString("X8"))));
+            Console.WriteLine("Query path: " + string.Join(" > ", Array.ConvertAll(path, hex)));
 
             for (int status = PMSPerformerConstants.performerStatusCreated; status <= PMSPerformerConstants.performerStatusFailed; status++)
             {
                 Console.WriteLine("Performer status " + status + ": " + PMSPerformerConstants.performerStatusStrings[status]);
             }
 
-            Console.WriteLine("Patient key tags: " + string.Join(", ", Array.ConvertAll(PIIMKeyAttributes.PatientKeyAttributeTags, tag => "0x" + tag.ToString("X8"))));
+            Console.WriteLine("Patient key tags: " + string.Join(", ", Array.ConvertAll(PIIMKeyAttributes.PatientKeyAttributeTags, hex)));
 
             string given = "taskcontext";
             Console.WriteLine(given + " is " + ApimObjectTypeConstants.TaskContext + ": " + (given.ToUpperInvariant() == ApimObjectTypeConstants.TaskContextUpper));
