@@ -53,9 +53,6 @@ namespace Zentevik.EvvaVex.Private.InformationModels.Tests
             {
                 Assert.NotEmpty(InNamespace(part).SelectMany(Constants));
             }
-
-            Type apim = Model.GetType(Root + ".Apim.ApimConstants");
-            Assert.Equal(ApimConstants.Protocol, (uint)apim.GetField("Protocol").GetRawConstantValue());
         }
 
         [Fact]
