@@ -70,9 +70,9 @@ namespace Zentevik.EvvaVex.Private.InformationModels.Tests
             foreach (Type type in Model.GetTypes())
             {
                 FieldInfo[] fields = Constants(type).Where(f => f.FieldType == typeof(string)).ToArray();
-                foreach (FieldInfo upper in fields.Where(f => f.Name.EndsWith("Upper", StringComparison.Ordinal)))
+                foreach (FieldInfo upper in fields.Where(f => f.Name.EndsWith("Upper", StringComparison.OrdinalIgnoreCase)))
                 {
-                    FieldInfo partner = fields.SingleOrDefault(f => f.Name == upper.Name.Substring(0, upper.Name.Length - 5));
+                    FieldInfo partner = fields.SingleOrDefault(f => f.Name == upper.Name.Substring(0, upper.Name.Length - 5).TrimEnd('_'));
                     Assert.True(partner != null, type.FullName + "." + upper.Name + " has no partner");
                     string expected = ((string)partner.GetRawConstantValue()).ToUpper(CultureInfo.InvariantCulture);
                     Assert.True(expected == (string)upper.GetRawConstantValue(), type.FullName + "." + upper.Name);
