@@ -16,22 +16,22 @@ namespace Zentevik.EvvaVex.Private.InformationModels.FieldService
         /// <summary>
         /// This key is in group 0x3001, like the other field service keys.
         /// </summary>
-        public const uint ClearCache          = (UInt32) (0x30012024);
+        public const uint ClearCache          = 0x30012024;
         /// <summary>
         /// This is the same key value as ExportConstants.RepositoryId.
         /// </summary>
-        public const uint RepositoryId        = (UInt32) (0x30011059);
+        public const uint RepositoryId        = 0x30011059;
         /// <summary>
         /// This is a separate key from RepositoryId.
         /// </summary>
-        public const uint RepositoryIDForQR   = (UInt32) (0x30011487);
-        public const uint TlsCertificate      = (UInt32) (0x300110A3);
+        public const uint RepositoryIDForQR   = 0x30011487;
+        public const uint TlsCertificate      = 0x300110A3;
         /// <summary>
         /// The three Tls keys A1..A3 are consecutive values. TlsAuthentication is not in that run.
         /// </summary>
-        public const uint TlsEncryption       = (UInt32) (0x300110A2);
-        public const uint TlsSecure           = (UInt32) (0x300110A1);
-        public const uint TlsAuthentication   = (UInt32) (0x30011480);
+        public const uint TlsEncryption       = 0x300110A2;
+        public const uint TlsSecure           = 0x300110A1;
+        public const uint TlsAuthentication   = 0x30011480;
     }
 
 
